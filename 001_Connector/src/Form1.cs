@@ -275,13 +275,13 @@ namespace Connector
 					
 					// Each encoding line is "name<tab>code page". __EncodingList_ stays
 					// index-aligned with EncodingComboBox items. Each pass removes only the first
-					// line's text, and the loop ends when no name-tab-value line remains.
+					// line, and the loop ends when no name-tab-value line remains.
 					while (Regex.IsMatch(_st1_, @"^.+?\t[^\t\r\n]", RegexOptions.Multiline))
 					{
 						EncodingComboBox.Items.Add(Regex.Match(_st1_, @"[^\t]+?\t", RegexOptions.Multiline).Value);
 						__EncodingList_.Add(Convert.ToInt32(Regex.Match(_st1_, @"(?<=^[^\t]+?\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value));
 						
-						regexpattern1 = new Regex(@"^[^\t]+\t+.+?$", RegexOptions.Multiline);
+						regexpattern1 = new Regex(@"^[^\t]+\t+.+?(\n|$)", RegexOptions.Multiline);
 						_st1_ = regexpattern1.Replace(_st1_, "", 1);
 					}
 					
@@ -1139,7 +1139,7 @@ namespace Connector
 				}
 			}
 			
-			ProgressDialog1.Dispose();
+			ProgressDialog1.Close();
 			
 			// _Bool2_ is set only for command-line runs. Those close right after Start, so result
 			// labels and counter resets are left out.
