@@ -54,6 +54,10 @@ namespace Connector
 		/// another that uses them mid-loop.
 		/// </summary>
 		static int _1_, _2_, _0_;
+		/// <summary>
+		/// The number of list entries in the run being joined, excluded files included.
+		/// </summary>
+		static int _Run_;
 		static int _Success_, _Fail_, _Skip_;
 		static string __AddToFile_, __AddToFolder_;
 		List<char> __CharList_ = new List<char>();
@@ -737,6 +741,8 @@ namespace Connector
 							}
 						}
 						
+						_Run_ = __List2_.Count;
+						
 						if (SortCheckBox.Checked)
 						{
 							__List2_.Sort((a, b) => new StringNum(a).CompareTo( new StringNum(b) ));
@@ -874,9 +880,9 @@ namespace Connector
 								
 								_st1_ = "";
 								
-								_1_ += __List2_.Count - 1;
+								_1_ += _Run_ - 1;
 								
-							 	ProgressDialog1.Value += __List2_.Count;
+							 	ProgressDialog1.Value += _Run_;
 				            	if (ProgressDialog1.Value == ProgressDialog1.Maximum)
 				            	{
 				                	ProgressDialog1.Maximum++;
@@ -901,9 +907,9 @@ namespace Connector
 							{
 								_Fail_++;
 								
-								_1_ += __List2_.Count - 1;
+								_1_ += _Run_ - 1;
 								
-							 	ProgressDialog1.Value += __List2_.Count;
+							 	ProgressDialog1.Value += _Run_;
 				            	if (ProgressDialog1.Value == ProgressDialog1.Maximum)
 				            	{
 				                	ProgressDialog1.Maximum++;

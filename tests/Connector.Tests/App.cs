@@ -131,9 +131,24 @@ namespace Connector.Tests
 			return path;
 		}
 		
+		public static string PathOf(string name)
+		{
+			return Path.Combine(Folder, name);
+		}
+		
 		public static void Target(params string[] lines)
 		{
 			File.WriteAllText(Path.Combine(Folder, "Target.utf8"), string.Join("\r\n", lines));
+		}
+		
+		/// <summary>
+		/// Saves Target.utf8 while the program runs, and waits until the program shows the new
+		/// count of its lines.
+		/// </summary>
+		public static void Reload(Form1 form, params string[] lines)
+		{
+			Target(lines);
+			Wait(() => form.TextOf("ReloadLabel1") == lines.Length.ToString());
 		}
 		
 		/// <summary>
@@ -151,13 +166,21 @@ namespace Connector.Tests
 		/// </summary>
 		public static Form1 Start()
 		{
+			Launch();
+			Form1 form = Find<Form1>();
+			Wait(() => !(bool)typeof(Form1).GetField("_Starting_", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
+			return form;
+		}
+		
+		/// <summary>
+		/// Starts the program as Program.Main does, on a thread of its own.
+		/// </summary>
+		public static void Launch()
+		{
 			program = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
 			program.IsBackground = true;
 			program.SetApartmentState(ApartmentState.STA);
 			program.Start();
-			Form1 form = Find<Form1>();
-			Wait(() => !(bool)typeof(Form1).GetField("_Starting_", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
-			return form;
 		}
 		
 		/// <summary>
