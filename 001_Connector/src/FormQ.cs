@@ -13,7 +13,7 @@ namespace Connector
 		{
 			InitializeComponent();
 			
-			NameLabel.Text = Application.ProductName + " " + Application.ProductVersion;
+			NameLabel.Text = typeof(FormQ).Assembly.GetName().Name + " " + typeof(FormQ).Assembly.GetName().Version;
 		}
 		
 		private void InitializeComponent()

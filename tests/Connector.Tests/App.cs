@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -42,17 +43,19 @@ namespace Connector.Tests
 			ProcessStartInfo start = new ProcessStartInfo("mono", string.Join(" ", new[] { Path.Combine(folder, "Connector.Tests.exe") }.Concat(args).Select(a => "\"" + a + "\"")));
 			start.EnvironmentVariables[TestVariable] = test.DeclaringType.FullName + "." + test.Name;
 			Run(start, folder, Patience + Patience);
+			Directory.Delete(folder, true);
 			return true;
 		}
 		
 		/// <summary>
-		/// Runs Connector.exe itself with these arguments in a fresh copy of the program's folder,
-		/// made ready by prepare, and returns that folder once it has exited.
+		/// Runs Connector.exe itself in a fresh copy of the program's folder, with the arguments
+		/// that prepare returns after making the folder ready, and returns the folder once the
+		/// program has exited.
 		/// </summary>
-		public static string RunConnector(Action<string> prepare, params string[] args)
+		public static string RunConnector(Func<string, string[]> prepare)
 		{
 			string folder = CopyProgramFolder();
-			prepare(folder);
+			string[] args = prepare(folder);
 			Run(new ProcessStartInfo("mono", string.Join(" ", new[] { Path.Combine(folder, "Connector.exe") }.Concat(args).Select(a => "\"" + a + "\""))), folder, Patience);
 			return folder;
 		}
@@ -107,9 +110,18 @@ namespace Connector.Tests
 				Console.Error.WriteLine(e.InnerException);
 				code = 1;
 			}
-			Environment.Exit(code);
+			Console.Out.Flush();
+			Console.Error.Flush();
+			_exit(code);
 			return code;
 		}
+		
+		/// <summary>
+		/// Ends the test process at once. Environment.Exit would run the finalizers of the
+		/// program's windows, still open, and Mono's Windows Forms can throw from those.
+		/// </summary>
+		[DllImport("libc")]
+		static extern void _exit(int status);
 		
 		/// <summary>
 		/// The folder of this assembly, not of its shadow copy: the program's folder in the test
@@ -148,7 +160,7 @@ namespace Connector.Tests
 		public static void Reload(Form1 form, params string[] lines)
 		{
 			Target(lines);
-			Wait(() => form.TextOf("ReloadLabel1") == lines.Length.ToString());
+			Wait(() => form.TextOf("ReloadLabel1") == lines.Count(line => line != "").ToString());
 		}
 		
 		/// <summary>
@@ -189,6 +201,20 @@ namespace Connector.Tests
 		public static bool Ended()
 		{
 			return program.Join(Patience);
+		}
+		
+		/// <summary>
+		/// Clicks Start, then Pause in the progress window as soon as it is up, and returns that
+		/// window once the run is held.
+		/// </summary>
+		public static Form2 Pause(Form1 form)
+		{
+			Form1.autoEvent = null;
+			form.ClickLater("StartButton");
+			Form2 progress = Find<Form2>();
+			progress.ClickAndWait("PauseButton");
+			Wait(() => Form1.autoEvent != null);
+			return progress;
 		}
 		
 		public static T Find<T>() where T : Form
