@@ -40,9 +40,7 @@ namespace Connector.Tests
 			}
 			MethodBase test = new StackFrame(1).GetMethod();
 			string folder = CopyProgramFolder();
-			ProcessStartInfo start = new ProcessStartInfo("mono", string.Join(" ", new[] { Path.Combine(folder, "Connector.Tests.exe") }.Concat(args).Select(a => "\"" + a + "\"")));
-			start.EnvironmentVariables[TestVariable] = test.DeclaringType.FullName + "." + test.Name;
-			Run(start, folder, Patience + Patience);
+			Run(folder, "Connector.Tests.exe", args, Patience + Patience, test.DeclaringType.FullName + "." + test.Name);
 			Directory.Delete(folder, true);
 			return true;
 		}
@@ -55,8 +53,7 @@ namespace Connector.Tests
 		public static string RunConnector(Func<string, string[]> prepare)
 		{
 			string folder = CopyProgramFolder();
-			string[] args = prepare(folder);
-			Run(new ProcessStartInfo("mono", string.Join(" ", new[] { Path.Combine(folder, "Connector.exe") }.Concat(args).Select(a => "\"" + a + "\""))), folder, Patience);
+			Run(folder, "Connector.exe", prepare(folder), Patience, null);
 			return folder;
 		}
 		
@@ -72,8 +69,16 @@ namespace Connector.Tests
 			return folder;
 		}
 		
-		static void Run(ProcessStartInfo start, string folder, TimeSpan patience)
+		/// <summary>
+		/// Runs an assembly of the folder under mono there, and asserts that it exits with 0.
+		/// </summary>
+		static void Run(string folder, string assembly, string[] args, TimeSpan patience, string test)
 		{
+			ProcessStartInfo start = new ProcessStartInfo("mono", string.Join(" ", new[] { Path.Combine(folder, assembly) }.Concat(args).Select(a => "\"" + a + "\"")));
+			if (test != null)
+			{
+				start.EnvironmentVariables[TestVariable] = test;
+			}
 			start.WorkingDirectory = folder;
 			start.UseShellExecute = false;
 			start.RedirectStandardOutput = true;
