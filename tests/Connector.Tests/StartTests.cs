@@ -20,7 +20,7 @@ namespace Connector.Tests
 			Form1 form = App.Start();
 			
 			ComboBox encoding = (ComboBox)form.Get("EncodingComboBox"), connect = (ComboBox)form.Get("ConnectComboBox");
-			Assert.Equal(new[] { "UTF-8", "Shift_JIS" }, form.On(() => encoding.Items.Cast<string>().Select(i => i.Trim()).ToArray()));
+			Assert.Equal(new[] { "UTF-8", "Shift_JIS" }, form.On(() => encoding.Items.Cast<string>().Select(i => i.TrimEnd('\t')).ToArray()));
 			Assert.Equal(new[] { "\\r\\n", "", "\\r\\n\\r\\n" }, form.On(() => connect.Items.Cast<string>().ToArray()));
 			Assert.Equal(new[] { 1, 2 }, form.On(() => new[] { encoding.SelectedIndex, connect.SelectedIndex }));
 			Assert.Equal(new[] { true, true, true, true, false }, form.On(() => new[] { "SortCheckBox", "TopCheckBox", "DeleteCheckBox", "RecycleCheckBox", "OpenCheckBox" }.Select(b => ((CheckBox)form.Get(b)).Checked).ToArray()));
