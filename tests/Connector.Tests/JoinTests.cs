@@ -136,12 +136,14 @@ namespace Connector.Tests
 			// Through Microsoft.VisualBasic's FileSystem, which can't find a path written with ''
 			// here, so that one is deleted for good.
 			string f = App.Write("e/f.txt", "F"), g = App.Write("e/g.txt", "G");
-			App.Reload(form, f, g.Replace("/e/", "/e\\"));
+			App.Write("q/h.txt", "H");
+			App.Reload(form, f, g.Replace("/e/", "/e\\"), App.PathOf("q"));
 			form.Do(() => ((CheckBox)form.Get("RecycleCheckBox")).Checked = true);
 			form.ClickAndWait("StartButton");
 			
 			Assert.Equal("F\r\nG", File.ReadAllText(App.PathOf("e/f_connected.txt")));
-			Assert.False(File.Exists(f) || File.Exists(g));
+			Assert.Equal("H", File.ReadAllText(App.PathOf("q_connected.txt")));
+			Assert.False(File.Exists(f) || File.Exists(g) || Directory.Exists(App.PathOf("q")));
 		}
 	}
 }

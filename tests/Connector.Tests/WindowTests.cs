@@ -41,7 +41,9 @@ namespace Connector.Tests
 			App.Target(listed, listed2);
 			Form1 form = App.Start();
 			
-			DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { a, b, App.PathOf("e") + "\\" }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+			DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { a, b, App.PathOf("e") + "\\" }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+			form.Do(() => typeof(Control).GetMethod("OnDragEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { drop }));
+			Assert.Equal(DragDropEffects.Copy, drop.Effect);
 			form.Do(() => typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { drop }));
 			Assert.Equal("3", form.TextOf("ReloadLabel1"));
 			form.ClickAndWait("StartButton");
