@@ -78,7 +78,11 @@ namespace Connector.Tests
 		static Form91 OpenSettings(Form1 form, Form91 previous)
 		{
 			form.ClickLater("GearButton");
-			Form91 settings = App.Wait(() => App.Find<Form91>() != previous ? App.Find<Form91>() : null);
+			Form91 settings = App.Wait(() =>
+			{
+				Form91 found = App.Find<Form91>();
+				return found != previous ? found : null;
+			});
 			App.Wait(() => settings.On(() => ((NumericUpDown)settings.Get("NumericUpDown3")).Value != 0));
 			return settings;
 		}
@@ -132,8 +136,9 @@ namespace Connector.Tests
 		{
 			if (App.Apart()) return;
 			string ini = App.PathOf("ini.utf8");
-			string above = "Note\tkept as it is\r\n" + File.ReadAllText(ini).Substring(0, File.ReadAllText(ini).IndexOf("[Folders to exclude]"));
-			File.WriteAllText(ini, above + File.ReadAllText(ini).Substring(File.ReadAllText(ini).IndexOf("[FormClosing]")));
+			string shipped = File.ReadAllText(ini);
+			string above = "Note\tkept as it is\r\n" + shipped.Substring(0, shipped.IndexOf("[Folders to exclude]"));
+			File.WriteAllText(ini, above + shipped.Substring(shipped.IndexOf("[FormClosing]")));
 			Form1 form = App.Start();
 			form.Do(() =>
 			{
