@@ -103,6 +103,7 @@ namespace Connector.Tests
 				((ComboBox)settings.Get("LanguageComboBox")).SelectedItem = "Japanese";
 			});
 			settings.ClickAndWait("OKButton");
+			App.Wait(() => settings.IsDisposed);
 			
 			Assert.Equal(Color.FromArgb(1, 2, 3).ToArgb(), form.On(() => form.BackColor.ToArgb()));
 			Assert.Equal("開始", form.TextOf("StartButton"));
@@ -114,6 +115,7 @@ namespace Connector.Tests
 				((ComboBox)settings.Get("LanguageComboBox")).SelectedItem = "English";
 			});
 			settings.ClickAndWait("CancelButton1");
+			App.Wait(() => settings.IsDisposed);
 			
 			Assert.Equal(Color.FromArgb(1, 2, 3).ToArgb(), form.On(() => form.BackColor.ToArgb()));
 			Assert.Equal("開始", form.TextOf("StartButton"));
