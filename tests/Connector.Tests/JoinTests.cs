@@ -133,7 +133,7 @@ namespace Connector.Tests
 			Assert.False(File.Exists(a) || File.Exists(b) || Directory.Exists(App.PathOf("p")));
 			Assert.True(File.Exists(x));
 			
-			// Through Microsoft.VisualBasic's FileSystem, which can't find a path written with ''
+			// Through Microsoft.VisualBasic's FileSystem, which can't find a path written with '\'
 			// here, so that one is deleted for good.
 			string f = App.Write("e/f.txt", "F"), g = App.Write("e/g.txt", "G");
 			App.Write("q/h.txt", "H");

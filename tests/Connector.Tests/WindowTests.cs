@@ -150,9 +150,13 @@ namespace Connector.Tests
 				((ComboBox)form.Get("ConnectComboBox")).SelectedIndex = 2;
 				form.BackColor = Color.FromArgb(1, 2, 3);
 			});
-			Point position = form.On(() => form.Location);
 			
-			form.Do(form.Close);
+			Point position = form.On(() =>
+			{
+				Point shown = form.Location;
+				form.Close();
+				return shown;
+			});
 			
 			Assert.True(App.Ended());
 			Assert.Equal(above + "[Folders to exclude]\r\n$Recycle.Bin\r\n\r\n[FormClosing]\r\n" +
