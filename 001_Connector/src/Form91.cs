@@ -16,6 +16,7 @@ namespace Connector
 		{
 			InitializeComponent();
 		}
+		
 		void Form91_Load(object sender, EventArgs e)
 		{
 			__List1_.Clear();
@@ -34,6 +35,7 @@ namespace Connector
 			NumericUpDown2.Value = Form1BackColorNumericUpDown2Value;
 			NumericUpDown3.Value = Form1BackColorNumericUpDown3Value;
 		}
+		
 		void OKButton_Click(object sender, EventArgs e)
 		{
 			Form1BackColorNumericUpDown1Value = NumericUpDown1.Value;

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Connector
@@ -13,7 +14,8 @@ namespace Connector
 		{
 			InitializeComponent();
 			
-			NameLabel.Text = typeof(FormQ).Assembly.GetName().Name + " " + typeof(FormQ).Assembly.GetName().Version;
+			AssemblyName name = typeof(FormQ).Assembly.GetName();
+			NameLabel.Text = name.Name + " " + name.Version;
 		}
 		
 		private void InitializeComponent()
