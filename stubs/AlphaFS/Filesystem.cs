@@ -1,7 +1,8 @@
 // Stand-in for AlphaFS: the AlphaFS package calls Win32 and fails to load under Mono (the type
 // initializer of its NativeMethods throws). This holds only the members Connector calls, and
 // hands them on to System.IO. Like AlphaFS on Windows it takes '\' as a directory separator
-// and lists folders with '\', and GetInvalidFileNameChars gives the Windows set.
+// and lists folders with '\' in name order, case ignored, as NTFS keeps them, and
+// GetInvalidFileNameChars gives the Windows set.
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -96,11 +97,13 @@ namespace Alphaleonis.Win32.Filesystem
 		}
 		
 		/// <summary>
-		/// Entries found below path, named as path followed by their '\'-separated rest.
+		/// Entries found below path, named as path followed by their '\'-separated rest, in
+		/// name order with case ignored, as NTFS lists them.
 		/// </summary>
 		static string[] Windows(string path, string[] entries)
 		{
-			return entries.Select(entry => path + entry.Substring(Path.Host(path).Length).Replace('/', '\\')).ToArray();
+			return entries.Select(entry => path + entry.Substring(Path.Host(path).Length).Replace('/', '\\'))
+				.OrderBy(entry => entry, System.StringComparer.OrdinalIgnoreCase).ToArray();
 		}
 	}
 }

@@ -78,20 +78,23 @@ namespace Connector.Tests
 		}
 		
 		[Fact]
-		public void AFolderIsJoinedWithItsSubfoldersLessExclusionsAndAnEmptyOneSkipped()
+		public void AFolderIsJoinedInNameOrderWithItsSubfoldersLessExclusionsAndAnEmptyOneSkipped()
 		{
 			if (App.Apart()) return;
-			App.Write("p/a.txt", "A");
-			App.Write("p/sub/b.txt", "B");
-			App.Write("p/$RECYCLE.BIN/c.txt", "C");
-			App.Write("p/sub/d.dll", "D");
+			foreach (string name in new[] { "c", "a", "e", "b", "d" })
+			{
+				App.Write("p/" + name + ".txt", name.ToUpperInvariant());
+			}
+			App.Write("p/sub/f.txt", "F");
+			App.Write("p/$RECYCLE.BIN/g.txt", "G");
+			App.Write("p/sub/h.dll", "H");
 			App.Write("q/thumbs.db", "Q");
 			App.Target(App.PathOf("p"), App.PathOf("q"));
 			Form1 form = App.Start();
 			
 			form.ClickAndWait("StartButton");
 			
-			Assert.Equal("A\r\nB", File.ReadAllText(App.PathOf("p_connected.txt")));
+			Assert.Equal("A\r\nB\r\nC\r\nD\r\nE\r\nF", File.ReadAllText(App.PathOf("p_connected.txt")));
 			Assert.False(File.Exists(App.PathOf("q_connected.txt")));
 			Assert.Equal(new[] { "1", "1" }, new[] { form.TextOf("SuccessLabelB"), form.TextOf("SkipLabelB") });
 		}
