@@ -85,7 +85,7 @@ namespace Connector
 			{
 				if (System.IO.Directory.Exists("Language"))
 				{
-					System.IO.Directory.Delete("Language");
+					System.IO.Directory.Delete("Language", true);
 				}
 				// ReadConfig2 reads language files only from the "Language" folder.
 				System.IO.Directory.Move("Languages", "Language");
@@ -145,6 +145,7 @@ namespace Connector
 						MessageBox.Show("Line " + Convert.ToString(_1_ - 1) + " is invalid");
 						__FormClosingAllText_ = "";
 						Close();
+						return;
 					}
 					
 					_st1_ = _st1_.Replace("\\", "");
@@ -156,6 +157,7 @@ namespace Connector
 							MessageBox.Show("Line " + Convert.ToString(_1_ - 1) + " is invalid");
 							__FormClosingAllText_ = "";
 							Close();
+							return;
 						}
 					}
 					
@@ -271,6 +273,11 @@ namespace Connector
 				
 				try { RecycleCheckBox.Checked = Convert.ToBoolean(Regex.Match(__FormClosingAllText_, @"(?<=^Recycle\t+)[^\t\r\n]*?(?=\t*(\t+//|\r|\n|$))", RegexOptions.Multiline).Value); }
 				catch { RecycleCheckBox.Checked = false; }
+				
+				// Sort is read here as well, so that a command-line run, which starts before
+				// ReadConfig2, sorts as the window does.
+				try { SortCheckBox.Checked = Convert.ToBoolean(Regex.Match(__FormClosingAllText_, @"(?<=^Sort\t+)[^\t\r\n]*?(?=\t*(\t+//|\r|\n|$))", RegexOptions.Multiline).Value); }
+				catch { SortCheckBox.Checked = false; }
 				
 				
 				try
@@ -489,10 +496,16 @@ namespace Connector
 			while (true)
 			{
 				// Target.utf8 may still be locked by the program saving it when the watcher fires.
-				// An IOException is retried every second until the read succeeds.
+				// An IOException is retried every second until the read succeeds. A missing file
+				// gives an empty list.
 				try
 				{
 					__StArray_ = File.ReadAllLines("Target.utf8");
+					break;
+				}
+				catch (FileNotFoundException)
+				{
+					__StArray_ = new string[0];
 					break;
 				}
 				catch (IOException)
@@ -818,40 +831,16 @@ namespace Connector
 								
 								__List1Temp_.Clear();
 
-								// The originals are deleted before the output name is chosen. So
-								// the output can take a deleted original's name: with an empty
-								// AddToFileName, the group led by "a.txt" writes back to "a.txt".
-								if (DeleteCheckBox.Checked)
-								{
-									for (_0_ = 1; _0_ <= __List2_.Count; _0_++)
-									{
-										if (RecycleCheckBox.Checked)
-										{
-											try
-											{
-												// If sending to the Recycle Bin throws, the file is
-												// deleted permanently instead.
-												FileSystem.DeleteFile(__List2_[_0_ - 1], UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
-											}
-											catch
-											{
-												File.Delete(__List2_[_0_ - 1]);
-											}
-										}
-										else
-										{
-											File.Delete(__List2_[_0_ - 1]);
-										}
-									}
-								}
-								
 								// The output is named after the group's first file plus
 								// AddToFileName, in the same folder. If a file or folder already
 								// has that name, the first free " (n)" suffix from 1 is used. For
-								// example "a_x.txt" is taken, so "a_x (1).txt".
+								// example "a_x.txt" is taken, so "a_x (1).txt". With Delete on, a
+								// name held by a file of the group counts as free: with an empty
+								// AddToFileName, the group led by "a.txt" writes back to "a.txt".
 								if
 								(
-									File.Exists(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt") ||
+									(File.Exists(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt") &&
+									 !(DeleteCheckBox.Checked && __List2_.Exists(f => String.Equals(Path.GetFileName(f), Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt", StringComparison.OrdinalIgnoreCase)))) ||
 									Directory.Exists(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt")
 								)
 								{
@@ -874,6 +863,37 @@ namespace Connector
 								{
 									File.WriteAllText(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt",
 									                  _st1_, Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex]));
+								}
+								
+								// The originals are deleted only once the output is written, and
+								// the one that the output took the name of is kept.
+								if (DeleteCheckBox.Checked)
+								{
+									for (_0_ = 1; _0_ <= __List2_.Count; _0_++)
+									{
+										if (String.Equals(Path.GetFileName(__List2_[_0_ - 1]), Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt", StringComparison.OrdinalIgnoreCase))
+										{
+											continue;
+										}
+										
+										if (RecycleCheckBox.Checked)
+										{
+											try
+											{
+												// If sending to the Recycle Bin throws, the file is
+												// deleted permanently instead.
+												FileSystem.DeleteFile(__List2_[_0_ - 1], UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
+											}
+											catch
+											{
+												File.Delete(__List2_[_0_ - 1]);
+											}
+										}
+										else
+										{
+											File.Delete(__List2_[_0_ - 1]);
+										}
+									}
 								}
 								
 								_Success_++;
@@ -1059,27 +1079,6 @@ namespace Connector
 							
 							__List1Temp_.Clear();
 							
-							// Deleting removes the whole folder tree, including files and
-							// subfolders that were excluded from the join.
-							if (DeleteCheckBox.Checked)
-							{
-								if (RecycleCheckBox.Checked)
-								{
-									try
-									{
-										FileSystem.DeleteDirectory(__List1_[_1_ - 1], UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
-									}
-									catch
-									{
-										Directory.Delete(__List1_[_1_ - 1], true);
-									}
-								}
-								else
-								{
-									Directory.Delete(__List1_[_1_ - 1], true);
-								}
-							}
-							
 							// The output sits next to the folder and takes its path plus
 							// AddToFolderName. For example "C:\docs" with "_all" gives
 							// "C:\docs_all.txt". A taken name gets the first free " (n)" suffix.
@@ -1104,6 +1103,28 @@ namespace Connector
 							{
 								File.WriteAllText(__List1_[_1_ - 1] + __AddToFolder_ + ".txt", _st1_,
 										          Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex]));
+							}
+							
+							// Once the output is written, deleting removes the whole folder
+							// tree, including files and subfolders that were excluded from the
+							// join.
+							if (DeleteCheckBox.Checked)
+							{
+								if (RecycleCheckBox.Checked)
+								{
+									try
+									{
+										FileSystem.DeleteDirectory(__List1_[_1_ - 1], UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
+									}
+									catch
+									{
+										Directory.Delete(__List1_[_1_ - 1], true);
+									}
+								}
+								else
+								{
+									Directory.Delete(__List1_[_1_ - 1], true);
+								}
 							}
 							
 							_Success_++;
@@ -1358,7 +1379,13 @@ namespace Connector
 			if (Form2._Form2Pause_)
 			{
 				Form1.autoEvent = new AutoResetEvent(false);
-				autoEvent.WaitOne();
+				
+				// A resume or cancel between the check above and the new event signalled the old
+				// one, so the flag is read again before waiting.
+				if (Form2._Form2Pause_)
+				{
+					autoEvent.WaitOne();
+				}
 			}
 		}
 		

@@ -125,8 +125,11 @@ namespace Connector.Tests
 			string a = App.Write("d/a.txt", "A"), b = App.Write("d/b.txt", "B"), x = App.Write("d/x.exe", "X");
 			App.Write("p/sub/c.txt", "C");
 			App.Write("p/e.dll", "E");
+			// Outputs whose names are too long to write: the originals stay.
+			string tooLong = new string('l', 245);
+			string l = App.Write("g/" + tooLong + ".txt", "L"), m = App.Write("g/m.txt", "M"), n = App.Write(tooLong + "/n.txt", "N");
 			App.Setting("Delete", "True");
-			App.Target(a, b, x, App.PathOf("p"));
+			App.Target(a, b, x, App.PathOf("p"), l, m, App.PathOf(tooLong));
 			Form1 form = App.Start();
 			
 			form.ClickAndWait("StartButton");
@@ -135,6 +138,8 @@ namespace Connector.Tests
 			Assert.Equal("C", File.ReadAllText(App.PathOf("p_connected.txt")));
 			Assert.False(File.Exists(a) || File.Exists(b) || Directory.Exists(App.PathOf("p")));
 			Assert.True(File.Exists(x));
+			Assert.True(File.Exists(l) && File.Exists(m) && File.Exists(n));
+			Assert.Equal("2", form.TextOf("FailLabelB"));
 			
 			// Through Microsoft.VisualBasic's FileSystem, which can't find a path written with '\'
 			// here, so that one is deleted for good.
@@ -147,6 +152,22 @@ namespace Connector.Tests
 			Assert.Equal("F\r\nG", File.ReadAllText(App.PathOf("e/f_connected.txt")));
 			Assert.Equal("H", File.ReadAllText(App.PathOf("q_connected.txt")));
 			Assert.False(File.Exists(f) || File.Exists(g) || Directory.Exists(App.PathOf("q")));
+		}
+		
+		[Fact]
+		public void WithDeleteOnAndNoNameToAddTheOutputTakesTheFirstOriginalsName()
+		{
+			if (App.Apart()) return;
+			string a = App.Write("d/a.txt", "A"), b = App.Write("d/b.txt", "B");
+			App.Setting("AddToFileName", "");
+			App.Setting("Delete", "True");
+			App.Target(a, b);
+			Form1 form = App.Start();
+			
+			form.ClickAndWait("StartButton");
+			
+			Assert.Equal("A\r\nB", File.ReadAllText(a));
+			Assert.Equal(new[] { a }, Directory.GetFiles(App.PathOf("d")));
 		}
 	}
 }

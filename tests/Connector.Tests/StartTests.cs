@@ -62,6 +62,20 @@ namespace Connector.Tests
 		}
 		
 		[Fact]
+		public void AMissingTargetGivesAnEmptyListAndAnOldLanguagesFolderReplacesLanguage()
+		{
+			if (App.Apart()) return;
+			File.Delete(App.PathOf("Target.utf8"));
+			Directory.CreateDirectory(App.PathOf("Languages"));
+			File.Copy(App.PathOf("Language/Japanese.utf8"), App.PathOf("Languages/English.utf8"));
+			Form1 form = App.Start();
+			
+			Assert.Equal("0", form.TextOf("ReloadLabel1"));
+			Assert.Equal("開始", form.TextOf("StartButton"));
+			Assert.Equal(new[] { App.PathOf("Language/English.utf8") }, Directory.GetFiles(App.PathOf("Language")));
+		}
+		
+		[Fact]
 		public void ABrokenIniClosesTheProgramAtOnceAndIsLeftAsItWas()
 		{
 			foreach (string[] fault in new[] { new[] { "[Encoding]\r\n", "" }, new[] { "\t65001", "\tx" }, new[] { "[FormClosing]", "[Closing]" } })
