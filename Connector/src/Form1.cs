@@ -24,8 +24,8 @@ namespace Connector
 {
 	public class Form1 : System.Windows.Forms.Form
 	{
-		string[] __StArray_;
-		static string _st1_;
+		string[] __LineArray_;
+		static string _Text_;
 		static string __BasicAllText_, __EncodingAllText_, __ConnectAllText_, __ExcludeExtensionsAllText_, __ExcludeFilesAllText_, __ExcludeFoldersAllText_;
 		public static string __FormClosingAllText_;
 		Random RAN = new Random();
@@ -36,24 +36,24 @@ namespace Connector
 		List<string> __ExcludeFilesList_ = new List<string>();
 		List<string> __ExcludeFoldersList_ = new List<string>();
 		
-		List<string> __List1Raw_ = new List<string>(); // Get
-		List<string> __List1_ = new List<string>(); // Unique - Sort
+		List<string> __TargetList_ = new List<string>(); // Get
+		List<string> __UniqueList_ = new List<string>(); // Unique - Sort
 		/// <summary>
 		/// Files of the group or folder being joined.
 		/// </summary>
-		List<string> __List2_ = new List<string>();
+		List<string> __JoinList_ = new List<string>();
 		
 		/// <summary>
-		/// Reused for the contents read before joining, and as an indexable copy of _HashSet01_.
+		/// Reused for the contents read before joining, and as an indexable copy of _FolderSet_.
 		/// </summary>
-		List<string> __List1Temp_ = new List<string>();
-		HashSet<string> _HashSet01_ = new HashSet<string>();
-		HashSet<string> _HashSet02_ = new HashSet<string>();
+		List<string> __TempList_ = new List<string>();
+		HashSet<string> _FolderSet_ = new HashSet<string>();
+		HashSet<string> _FileSet_ = new HashSet<string>();
 		/// <summary>
 		/// Shared loop counters, used by every method. A method that loops on them must not call
 		/// another that uses them mid-loop.
 		/// </summary>
-		static int _1_, _2_, _0_;
+		static int i, k, j;
 		/// <summary>
 		/// The number of list entries in the run being joined, excluded files included.
 		/// </summary>
@@ -61,14 +61,14 @@ namespace Connector
 		static int _Success_, _Fail_, _Skip_;
 		static string __AddToFile_, __AddToFolder_;
 		List<char> __CharList_ = new List<char>();
-		List<string> __TempStList0_ = new List<string>();
+		List<string> __LanguageFileList_ = new List<string>();
 		
 		Regex regexpattern1;
 		
 		/// <summary>
 		/// Marks an entry excluded in Start. Loop counters never take this value otherwise.
 		/// </summary>
-		const int a = -1;
+		const int Excluded = -1;
 		public static string __Language_;
 		static string __LanguageAllText_;
 				
@@ -120,41 +120,41 @@ namespace Connector
 			
 			ReadConfig1();
 			
-			__StArray_ = Environment.GetCommandLineArgs();
+			__LineArray_ = Environment.GetCommandLineArgs();
 			
-			if (__StArray_.Length > 1)
+			if (__LineArray_.Length > 1)
 			{
-				_Bool2_ = true;
+				_CommandLine_ = true;
 				
-				// args[0] is the program path, so paths start at index 1. _1_ walks the arguments
-				// and _2_ tracks the next slot in __List1Raw_. This keeps the two aligned when an
+				// args[0] is the program path, so paths start at index 1. i walks the arguments
+				// and k tracks the next slot in __TargetList_. This keeps the two aligned when an
 				// empty entry is removed.
-				for (_1_ = 2, _2_ = 1; _1_ <= __StArray_.Length; _1_++, _2_++)
+				for (i = 2, k = 1; i <= __LineArray_.Length; i++, k++)
 				{
-					_st1_ = __StArray_[_1_ - 1];
+					_Text_ = __LineArray_[i - 1];
 					
 					try
 					{
 						// The root and backslashes are stripped before the check, so drive colons
 						// and separators pass. Any other invalid file name character, such as '?',
 						// marks the entry invalid.
-						_st1_ = _st1_.Replace(Path.GetPathRoot(_st1_), "");
+						_Text_ = _Text_.Replace(Path.GetPathRoot(_Text_), "");
 					}
 					catch
 					{
-						MessageBox.Show("Line " + Convert.ToString(_1_ - 1) + " is invalid");
+						MessageBox.Show("Line " + Convert.ToString(i - 1) + " is invalid");
 						__FormClosingAllText_ = "";
 						Close();
 						return;
 					}
 					
-					_st1_ = _st1_.Replace("\\", "");
+					_Text_ = _Text_.Replace("\\", "");
 					
-					for (_0_ = 1; _0_ <= InvalidFileNameChars.Length; _0_++)
+					for (j = 1; j <= InvalidFileNameChars.Length; j++)
 					{
-						if (_st1_.Contains(InvalidFileNameChars[_0_ - 1]))
+						if (_Text_.Contains(InvalidFileNameChars[j - 1]))
 						{
-							MessageBox.Show("Line " + Convert.ToString(_1_ - 1) + " is invalid");
+							MessageBox.Show("Line " + Convert.ToString(i - 1) + " is invalid");
 							__FormClosingAllText_ = "";
 							Close();
 							return;
@@ -163,12 +163,12 @@ namespace Connector
 					
 					// The trailing backslash is trimmed so "C:\dir\" and "C:\dir" dedupe as one
 					// entry and the folder output name joins cleanly.
-					__List1Raw_.Add(__StArray_[_1_ - 1].TrimEnd('\\'));
+					__TargetList_.Add(__LineArray_[i - 1].TrimEnd('\\'));
 					
-					if (__List1Raw_[_2_ - 1] == "")
+					if (__TargetList_[k - 1] == "")
 					{
-						__List1Raw_.RemoveAt(_2_ - 1);
-						_2_--;
+						__TargetList_.RemoveAt(k - 1);
+						k--;
 					}
 				}
 				
@@ -200,37 +200,37 @@ namespace Connector
 		{
 			try
 			{
-				_st1_ = File.ReadAllText("ini.utf8");
+				_Text_ = File.ReadAllText("ini.utf8");
 				
 				// ini.utf8 must hold its sections in this order, with CRLF line ends: the basic
 				// part, [Encoding], [Connect with], [Extensions to exclude], [Files to exclude],
 				// optionally [Folders to exclude], then [FormClosing]. Each section is kept
 				// verbatim and written back on close.
-				__BasicAllText_ = Regex.Match(_st1_, @"^.*?\r\n(?=[[]Encoding[]])", RegexOptions.Singleline).Value;
-				__EncodingAllText_ = Regex.Match(_st1_, @"(?<=(^|\n)[[]Encoding[]]\r\n).+?\r\n(?=[[]Connect with[]])", RegexOptions.Singleline).Value;
-				__ConnectAllText_ = Regex.Match(_st1_, @"(?<=(^|\n)[[]Connect with[]]\r\n).+?\r\n(?=[[]Extensions to exclude[]])", RegexOptions.Singleline).Value;
-				__ExcludeExtensionsAllText_ = Regex.Match(_st1_, @"(?<=(^|\n)[[]Extensions to exclude[]]\r\n).*?\r\n(?=[[]Files to exclude[]])", RegexOptions.Singleline).Value;
-				__ExcludeFilesAllText_ = Regex.Match(_st1_, @"(?<=(^|\n)[[]Files to exclude[]]\r\n).*?\r\n(?=([[]Folders to exclude[]]|[[]FormClosing[]]))", RegexOptions.Singleline).Value;
+				__BasicAllText_ = Regex.Match(_Text_, @"^.*?\r\n(?=[[]Encoding[]])", RegexOptions.Singleline).Value;
+				__EncodingAllText_ = Regex.Match(_Text_, @"(?<=(^|\n)[[]Encoding[]]\r\n).+?\r\n(?=[[]Connect with[]])", RegexOptions.Singleline).Value;
+				__ConnectAllText_ = Regex.Match(_Text_, @"(?<=(^|\n)[[]Connect with[]]\r\n).+?\r\n(?=[[]Extensions to exclude[]])", RegexOptions.Singleline).Value;
+				__ExcludeExtensionsAllText_ = Regex.Match(_Text_, @"(?<=(^|\n)[[]Extensions to exclude[]]\r\n).*?\r\n(?=[[]Files to exclude[]])", RegexOptions.Singleline).Value;
+				__ExcludeFilesAllText_ = Regex.Match(_Text_, @"(?<=(^|\n)[[]Files to exclude[]]\r\n).*?\r\n(?=([[]Folders to exclude[]]|[[]FormClosing[]]))", RegexOptions.Singleline).Value;
 				
-				if (Regex.IsMatch(_st1_, @"(?<=(^|\n)[[]Folders to exclude[]]\r\n).*?\r\n(?=[[]FormClosing[]])", RegexOptions.Singleline))
+				if (Regex.IsMatch(_Text_, @"(?<=(^|\n)[[]Folders to exclude[]]\r\n).*?\r\n(?=[[]FormClosing[]])", RegexOptions.Singleline))
 				{
-					__ExcludeFoldersAllText_ = Regex.Match(_st1_, @"(?<=(^|\n)[[]Folders to exclude[]]\r\n).*?\r\n(?=[[]FormClosing[]])", RegexOptions.Singleline).Value;
+					__ExcludeFoldersAllText_ = Regex.Match(_Text_, @"(?<=(^|\n)[[]Folders to exclude[]]\r\n).*?\r\n(?=[[]FormClosing[]])", RegexOptions.Singleline).Value;
 					
 					if
 					(
-						!Regex.IsMatch(_st1_, @"^.*?\r\n(?=[[]Encoding[]])", RegexOptions.Singleline)
+						!Regex.IsMatch(_Text_, @"^.*?\r\n(?=[[]Encoding[]])", RegexOptions.Singleline)
 						 ||
-						!Regex.IsMatch(_st1_, @"(?<=(^|\n)[[]Encoding[]]\r\n).+?\r\n(?=[[]Connect with[]])", RegexOptions.Singleline)
+						!Regex.IsMatch(_Text_, @"(?<=(^|\n)[[]Encoding[]]\r\n).+?\r\n(?=[[]Connect with[]])", RegexOptions.Singleline)
 						 ||
-						!Regex.IsMatch(_st1_, @"(?<=(^|\n)[[]Connect with[]]\r\n).+?\r\n(?=[[]Extensions to exclude[]])", RegexOptions.Singleline)
+						!Regex.IsMatch(_Text_, @"(?<=(^|\n)[[]Connect with[]]\r\n).+?\r\n(?=[[]Extensions to exclude[]])", RegexOptions.Singleline)
 						 ||
-						 !Regex.IsMatch(_st1_, @"(?<=(^|\n)[[]Extensions to exclude[]]\r\n).*?\r\n(?=[[]Files to exclude[]])", RegexOptions.Singleline)
+						 !Regex.IsMatch(_Text_, @"(?<=(^|\n)[[]Extensions to exclude[]]\r\n).*?\r\n(?=[[]Files to exclude[]])", RegexOptions.Singleline)
 						 ||
-						 !Regex.IsMatch(_st1_, @"(?<=(^|\n)[[]Files to exclude[]]\r\n).*?\r\n(?=[[]Folders to exclude[]])", RegexOptions.Singleline)
+						 !Regex.IsMatch(_Text_, @"(?<=(^|\n)[[]Files to exclude[]]\r\n).*?\r\n(?=[[]Folders to exclude[]])", RegexOptions.Singleline)
 						 ||
-						 !Regex.IsMatch(_st1_, @"(?<=(^|\n)[[]Folders to exclude[]]\r\n).*?\r\n(?=[[]FormClosing[]])", RegexOptions.Singleline)
+						 !Regex.IsMatch(_Text_, @"(?<=(^|\n)[[]Folders to exclude[]]\r\n).*?\r\n(?=[[]FormClosing[]])", RegexOptions.Singleline)
 						 ||
-						 !Regex.IsMatch(_st1_, @"(?<=(^|\n)[[]FormClosing[]]\r\n).+", RegexOptions.Singleline)
+						 !Regex.IsMatch(_Text_, @"(?<=(^|\n)[[]FormClosing[]]\r\n).+", RegexOptions.Singleline)
 					)
 					{
 						__FormClosingAllText_ = "";
@@ -244,7 +244,7 @@ namespace Connector
 					__ExcludeFoldersAllText_ = "$Recycle.Bin\r\n\r\n";
 				}
 				
-				__FormClosingAllText_ = Regex.Match(_st1_, @"(?<=(^|\n)[[]FormClosing[]]\r\n).+", RegexOptions.Singleline).Value;
+				__FormClosingAllText_ = Regex.Match(_Text_, @"(?<=(^|\n)[[]FormClosing[]]\r\n).+", RegexOptions.Singleline).Value;
 				
 				try
 				{
@@ -282,18 +282,18 @@ namespace Connector
 				
 				try
 				{
-					_st1_ = __EncodingAllText_;
+					_Text_ = __EncodingAllText_;
 					
 					// Each encoding line is "name<tab>code page". __EncodingList_ stays
 					// index-aligned with EncodingComboBox items. Each pass removes only the first
 					// line, and the loop ends when no name-tab-value line remains.
-					while (Regex.IsMatch(_st1_, @"^.+?\t[^\t\r\n]", RegexOptions.Multiline))
+					while (Regex.IsMatch(_Text_, @"^.+?\t[^\t\r\n]", RegexOptions.Multiline))
 					{
-						EncodingComboBox.Items.Add(Regex.Match(_st1_, @"[^\t]+?\t", RegexOptions.Multiline).Value);
-						__EncodingList_.Add(Convert.ToInt32(Regex.Match(_st1_, @"(?<=^[^\t]+?\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value));
+						EncodingComboBox.Items.Add(Regex.Match(_Text_, @"[^\t]+?\t", RegexOptions.Multiline).Value);
+						__EncodingList_.Add(Convert.ToInt32(Regex.Match(_Text_, @"(?<=^[^\t]+?\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value));
 						
 						regexpattern1 = new Regex(@"^[^\t]+\t+.+?(\n|$)", RegexOptions.Multiline);
-						_st1_ = regexpattern1.Replace(_st1_, "", 1);
+						_Text_ = regexpattern1.Replace(_Text_, "", 1);
 					}
 					
 					// The saved encoding and separator positions are 1-based, and FormClosing
@@ -314,16 +314,16 @@ namespace Connector
 				}
 				
 				
-				_st1_ = __ConnectAllText_;
+				_Text_ = __ConnectAllText_;
 				
 				// Separator lines start with a tab, and the text after the tabs is the separator.
 				// An empty separator is allowed.
-				while (Regex.IsMatch(_st1_, @"^\t", RegexOptions.Multiline))
+				while (Regex.IsMatch(_Text_, @"^\t", RegexOptions.Multiline))
 				{
-					ConnectComboBox.Items.Add(Regex.Match(_st1_, @"(?<=^\t+)[^\t\r\n]*?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
+					ConnectComboBox.Items.Add(Regex.Match(_Text_, @"(?<=^\t+)[^\t\r\n]*?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
 					
 					regexpattern1 = new Regex(@"^\t+.*?(\n|$)", RegexOptions.Multiline);
-					_st1_ = regexpattern1.Replace(_st1_, "", 1);
+					_Text_ = regexpattern1.Replace(_Text_, "", 1);
 				}
 				
 				try { ConnectComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(__FormClosingAllText_, @"(?<=^Connect\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1; }
@@ -336,38 +336,38 @@ namespace Connector
 				}
 				
 				
-				_st1_ = __ExcludeExtensionsAllText_;
+				_Text_ = __ExcludeExtensionsAllText_;
 				
 				// One exclusion per line, taken up to the first tab. Extensions are listed without
 				// the dot, since they are compared against the extension with its '.' trimmed.
-				while (Regex.IsMatch(_st1_, @"^[^\t\r\n]+(\t+//|\t|\r|\n|$)", RegexOptions.Multiline))
+				while (Regex.IsMatch(_Text_, @"^[^\t\r\n]+(\t+//|\t|\r|\n|$)", RegexOptions.Multiline))
 				{
-					__ExcludeExtensionsList_.Add(Regex.Match(_st1_, @"^.+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
+					__ExcludeExtensionsList_.Add(Regex.Match(_Text_, @"^.+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
 					
 					regexpattern1 = new Regex(@"^.+?$", RegexOptions.Multiline);
-					_st1_ = regexpattern1.Replace(_st1_, "", 1);
+					_Text_ = regexpattern1.Replace(_Text_, "", 1);
 				}
 				
 				
-				_st1_ = __ExcludeFilesAllText_;
+				_Text_ = __ExcludeFilesAllText_;
 				
-				while (Regex.IsMatch(_st1_, @"^[^\t\r\n]+(\t+//|\t|\r|\n|$)", RegexOptions.Multiline))
+				while (Regex.IsMatch(_Text_, @"^[^\t\r\n]+(\t+//|\t|\r|\n|$)", RegexOptions.Multiline))
 				{
-					__ExcludeFilesList_.Add(Regex.Match(_st1_, @"^.+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
+					__ExcludeFilesList_.Add(Regex.Match(_Text_, @"^.+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
 					
 					regexpattern1 = new Regex(@"^.+?$", RegexOptions.Multiline);
-					_st1_ = regexpattern1.Replace(_st1_, "", 1);
+					_Text_ = regexpattern1.Replace(_Text_, "", 1);
 				}
 				
 				
-				_st1_ = __ExcludeFoldersAllText_;
+				_Text_ = __ExcludeFoldersAllText_;
 				
-				while (Regex.IsMatch(_st1_, @"^[^\t\r\n]+(\t+//|\t|\r|\n|$)", RegexOptions.Multiline))
+				while (Regex.IsMatch(_Text_, @"^[^\t\r\n]+(\t+//|\t|\r|\n|$)", RegexOptions.Multiline))
 				{
-					__ExcludeFoldersList_.Add(Regex.Match(_st1_, @"^.+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
+					__ExcludeFoldersList_.Add(Regex.Match(_Text_, @"^.+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
 					
 					regexpattern1 = new Regex(@"^.+?$", RegexOptions.Multiline);
-					_st1_ = regexpattern1.Replace(_st1_, "", 1);
+					_Text_ = regexpattern1.Replace(_Text_, "", 1);
 				}
 				
 				
@@ -425,7 +425,7 @@ namespace Connector
 				
 				try
 				{
-					__Language_ = Form91.__List1_[Form91.Form91Instance.LanguageComboBoxSelectedIndex];
+					__Language_ = Form91.__LanguageList_[Form91.Form91Instance.LanguageComboBoxSelectedIndex];
 				}
 				catch
 				{
@@ -447,24 +447,24 @@ namespace Connector
 			{
 				// If the chosen language file cannot be read, the first readable .utf8 file under
 				// Language is used, and its file name becomes the language.
-				__TempStList0_.Clear();
+				__LanguageFileList_.Clear();
 				
 				try
 				{
-					__TempStList0_.AddRange(Directory.GetFiles("Language", "*.utf8", SearchOption.AllDirectories));
+					__LanguageFileList_.AddRange(Directory.GetFiles("Language", "*.utf8", SearchOption.AllDirectories));
 					
-					for (_0_ = 1; _0_ <= __TempStList0_.Count; _0_++)
+					for (j = 1; j <= __LanguageFileList_.Count; j++)
 					{
 						try
 						{
-							__LanguageAllText_ = File.ReadAllText(__TempStList0_[_0_ - 1]);
+							__LanguageAllText_ = File.ReadAllText(__LanguageFileList_[j - 1]);
 						}
 						catch
 						{
 							continue;
 						}
 						
-						__Language_ = Path.GetFileNameWithoutExtension(__TempStList0_[_0_ - 1]);
+						__Language_ = Path.GetFileNameWithoutExtension(__LanguageFileList_[j - 1]);
 						
 						break;
 					}
@@ -473,7 +473,7 @@ namespace Connector
 				{
 				}
 				
-				__TempStList0_.Clear();
+				__LanguageFileList_.Clear();
 			}
 					
 			// Texts may hold escapes such as "\n", which Regex.Unescape turns into real
@@ -491,7 +491,7 @@ namespace Connector
 		
 		public void ReadUtf8()
 		{
-			__List1Raw_.Clear();
+			__TargetList_.Clear();
 			
 			while (true)
 			{
@@ -500,12 +500,12 @@ namespace Connector
 				// gives an empty list.
 				try
 				{
-					__StArray_ = File.ReadAllLines("Target.utf8");
+					__LineArray_ = File.ReadAllLines("Target.utf8");
 					break;
 				}
 				catch (FileNotFoundException)
 				{
-					__StArray_ = new string[0];
+					__LineArray_ = new string[0];
 					break;
 				}
 				catch (IOException)
@@ -514,38 +514,38 @@ namespace Connector
 				}
 			}
 			
-			for (_1_ = 1; _1_ <= __StArray_.Length; _1_++)
+			for (i = 1; i <= __LineArray_.Length; i++)
 			{
 				// Blank lines are ignored. Any invalid line disables Start and reports its 1-based
-				// line number, and __List1Raw_ keeps the lines read before it.
-				if (__StArray_[_1_ - 1] != "")
+				// line number, and __TargetList_ keeps the lines read before it.
+				if (__LineArray_[i - 1] != "")
 				{
-					_st1_ = __StArray_[_1_ - 1];
+					_Text_ = __LineArray_[i - 1];
 					
 					try
 					{
-						_st1_ = _st1_.Replace(Path.GetPathRoot(_st1_), "");
+						_Text_ = _Text_.Replace(Path.GetPathRoot(_Text_), "");
 					}
 					catch
 					{
 						StartButton.Enabled = false;
 						
-						ReloadLabel1.Text = "Line " + _1_ + " is invalid";
+						ReloadLabel1.Text = "Line " + i + " is invalid";
 						ReloadLabel1.ForeColor = Color.Red;
 						ReloadLabel1.BackColor = Color.Transparent;
 						
 						return;
 					}
 					
-					_st1_ = _st1_.Replace("\\", "");
+					_Text_ = _Text_.Replace("\\", "");
 					
-					for (_0_ = 1; _0_ <= InvalidFileNameChars.Length; _0_++)
+					for (j = 1; j <= InvalidFileNameChars.Length; j++)
 					{
-						if (_st1_.Contains(InvalidFileNameChars[_0_ - 1]))
+						if (_Text_.Contains(InvalidFileNameChars[j - 1]))
 						{
 							StartButton.Enabled = false;
 							
-							ReloadLabel1.Text = "Line " + _1_ + " is invalid";
+							ReloadLabel1.Text = "Line " + i + " is invalid";
 							ReloadLabel1.ForeColor = Color.Red;
 							ReloadLabel1.BackColor = Color.Transparent;
 							
@@ -553,7 +553,7 @@ namespace Connector
 						}
 					}
 					
-					__List1Raw_.Add(__StArray_[_1_ - 1].TrimEnd('\\'));
+					__TargetList_.Add(__LineArray_[i - 1].TrimEnd('\\'));
 				}
 			}
 			
@@ -563,7 +563,7 @@ namespace Connector
 			// when the count is unchanged.
 			ReloadLabel1.BackColor = Color.FromArgb(RAN.Next(200, 256), RAN.Next(200, 256), RAN.Next(200, 256));
 			ReloadLabel1.ForeColor = Color.Black;
-			ReloadLabel1.Text = Convert.ToString(__List1Raw_.Count);
+			ReloadLabel1.Text = Convert.ToString(__TargetList_.Count);
 			
 			SuccessLabelA.Text = "";
 			SuccessLabelB.Text = "";
@@ -590,7 +590,7 @@ namespace Connector
 			}
 			
 			
-			_st1_ = __BasicAllText_ +
+			_Text_ = __BasicAllText_ +
 			              "[Encoding]\r\n" +
 			              __EncodingAllText_ +
 			              "[Connect with]\r\n" +
@@ -615,9 +615,9 @@ namespace Connector
 			              "Language\t" + __Language_;
 			
 			// The file is written only when the text differs from what is on disk.
-			if (_st1_ != "" && _st1_ != File.ReadAllText("ini.utf8"))
+			if (_Text_ != "" && _Text_ != File.ReadAllText("ini.utf8"))
 			{
-				File.WriteAllText("ini.utf8", _st1_);
+				File.WriteAllText("ini.utf8", _Text_);
 			}
 		}
 		
@@ -631,20 +631,20 @@ namespace Connector
 			// checked.
 			TopMost = false;
 			
-			__List1_.Clear();
-			__List1_.AddRange(__List1Raw_);
-			__List1Temp_.Clear();
+			__UniqueList_.Clear();
+			__UniqueList_.AddRange(__TargetList_);
+			__TempList_.Clear();
 			
 			// Removes case-insensitive duplicates and keeps the first occurrence, so "C:\A" and
 			// "c:\a" are processed once.
-			for (_1_ = 1; _1_ <= __List1_.Count; _1_++)
+			for (i = 1; i <= __UniqueList_.Count; i++)
 			{
-				for (_0_ = (_1_ + 1); _0_ <= __List1_.Count; _0_++)
+				for (j = (i + 1); j <= __UniqueList_.Count; j++)
 				{
-					if (String.Equals(__List1_[_1_ - 1], __List1_[_0_ - 1], StringComparison.OrdinalIgnoreCase) == true)
+					if (String.Equals(__UniqueList_[i - 1], __UniqueList_[j - 1], StringComparison.OrdinalIgnoreCase) == true)
 					{
-						__List1_.RemoveAt(_0_ - 1);
-						_0_--;
+						__UniqueList_.RemoveAt(j - 1);
+						j--;
 					}
 				}
 			}
@@ -652,59 +652,59 @@ namespace Connector
 			
 			if (SortCheckBox.Checked)
 			{
-				__List1_.Sort((a, b) => new StringNum(a).CompareTo( new StringNum(b) ));
+				__UniqueList_.Sort((a, b) => new StringNum(a).CompareTo( new StringNum(b) ));
 			}
 			
 			
 			ProgressDialog ProgressDialog1 = new ProgressDialog();
 			
 			ProgressDialog1.Minimum = 0;
-			ProgressDialog1.Maximum = __List1_.Count;
+			ProgressDialog1.Maximum = __UniqueList_.Count;
 			ProgressDialog1.Value = 0;
-			ProgressDialog1.Title = "0 / " + Convert.ToString(__List1_.Count);
+			ProgressDialog1.Title = "0 / " + Convert.ToString(__UniqueList_.Count);
 			ProgressDialog1.Show(this);
 			
-			for(_1_ = 1; _1_ <= __List1_.Count; _1_++)
+			for(i = 1; i <= __UniqueList_.Count; i++)
 			{
-				if (File.Exists(__List1_[_1_ - 1]) == true)
+				if (File.Exists(__UniqueList_[i - 1]) == true)
 				{
-					for (_0_ = 1; _0_ <= __ExcludeFoldersList_.Count; _0_++)
+					for (j = 1; j <= __ExcludeFoldersList_.Count; j++)
 					{
-						// _0_ is set to a (-1) to mark the entry as excluded. The counters
+						// j is set to Excluded (-1) to mark the entry as excluded. The counters
 						// otherwise never reach -1, and each later check runs only while no mark
 						// is set.
-						if (__List1_[_1_ - 1].IndexOf("\\" + __ExcludeFoldersList_[_0_ - 1] + "\\", StringComparison.OrdinalIgnoreCase) > -1)
+						if (__UniqueList_[i - 1].IndexOf("\\" + __ExcludeFoldersList_[j - 1] + "\\", StringComparison.OrdinalIgnoreCase) > -1)
 						{
-							_0_ = a;
+							j = Excluded;
 							break;
 						}
 					}
 					
-					if (_0_ != a)
+					if (j != Excluded)
 					{
-						for (_0_ = 1; _0_ <= __ExcludeExtensionsList_.Count; _0_++)
+						for (j = 1; j <= __ExcludeExtensionsList_.Count; j++)
 						{
-							if (String.Equals(__ExcludeExtensionsList_[_0_ - 1], Path.GetExtension(__List1_[_1_ - 1]).TrimStart('.'), StringComparison.OrdinalIgnoreCase))
+							if (String.Equals(__ExcludeExtensionsList_[j - 1], Path.GetExtension(__UniqueList_[i - 1]).TrimStart('.'), StringComparison.OrdinalIgnoreCase))
 							{
-								_0_ = a;
+								j = Excluded;
 								break;
 							}
 						}
 					}
 					
-					if (_0_ != a)
+					if (j != Excluded)
 					{
-						for (_0_ = 1; _0_ <= __ExcludeFilesList_.Count; _0_++)
+						for (j = 1; j <= __ExcludeFilesList_.Count; j++)
 						{
-							if (String.Equals(__ExcludeFilesList_[_0_ - 1], Path.GetFileName(__List1_[_1_ - 1]), StringComparison.OrdinalIgnoreCase))
+							if (String.Equals(__ExcludeFilesList_[j - 1], Path.GetFileName(__UniqueList_[i - 1]), StringComparison.OrdinalIgnoreCase))
 							{
-								_0_ = a;
+								j = Excluded;
 								break;
 							}
 						}
 					}
 					
-					if (_0_ == a)
+					if (j == Excluded)
 					{
 					 	// Stepping Value one past the target and back makes the progress bar draw
 					 	// at once instead of animating toward it. At the maximum it cannot step
@@ -734,19 +734,19 @@ namespace Connector
 					}
 					else
 					{
-						__List2_.Clear();
-						__List2_.Add(__List1_[_1_ - 1]);
+						__JoinList_.Clear();
+						__JoinList_.Add(__UniqueList_[i - 1]);
 						
 						// A group is the run of consecutive entries that share this entry's folder
 						// and still exist as files. Same-folder files that are not adjacent in
-						// __List1_ become separate groups, so the Sort setting changes the
+						// __UniqueList_ become separate groups, so the Sort setting changes the
 						// grouping.
-						for(_0_ = _1_ + 1; _0_ <= __List1_.Count; _0_++)
+						for(j = i + 1; j <= __UniqueList_.Count; j++)
 						{
-							if (String.Equals(Path.GetDirectoryName(__List1_[_1_ - 1]), Path.GetDirectoryName(__List1_[_0_ - 1]), StringComparison.OrdinalIgnoreCase) &&
-							          File.Exists(__List1_[_0_ - 1]))
+							if (String.Equals(Path.GetDirectoryName(__UniqueList_[i - 1]), Path.GetDirectoryName(__UniqueList_[j - 1]), StringComparison.OrdinalIgnoreCase) &&
+							          File.Exists(__UniqueList_[j - 1]))
 							{
-								__List2_.Add(__List1_[_0_ - 1]);
+								__JoinList_.Add(__UniqueList_[j - 1]);
 							}
 							else
 							{
@@ -754,34 +754,34 @@ namespace Connector
 							}
 						}
 						
-						_Run_ = __List2_.Count;
+						_Run_ = __JoinList_.Count;
 						
 						if (SortCheckBox.Checked)
 						{
-							__List2_.Sort((a, b) => new StringNum(a).CompareTo( new StringNum(b) ));
+							__JoinList_.Sort((a, b) => new StringNum(a).CompareTo( new StringNum(b) ));
 						}
 						
-						__List1Temp_.Clear();
+						__TempList_.Clear();
 						
-						for (_0_ = 1; _0_ <= __ExcludeExtensionsList_.Count; _0_++)
+						for (j = 1; j <= __ExcludeExtensionsList_.Count; j++)
 						{
-							for (_2_ = 1; _2_ <= __List2_.Count; _2_++)
+							for (k = 1; k <= __JoinList_.Count; k++)
 							{
-								if (String.Equals(__ExcludeExtensionsList_[_0_ - 1], Path.GetExtension(__List2_[_2_ - 1]).TrimStart('.'), StringComparison.OrdinalIgnoreCase))
+								if (String.Equals(__ExcludeExtensionsList_[j - 1], Path.GetExtension(__JoinList_[k - 1]).TrimStart('.'), StringComparison.OrdinalIgnoreCase))
 								{
-									__List2_.RemoveAt(_2_ - 1);
-									_2_--;
+									__JoinList_.RemoveAt(k - 1);
+									k--;
 								}
 							}
 						}
-						for (_0_ = 1; _0_ <= __ExcludeFilesList_.Count; _0_++)
+						for (j = 1; j <= __ExcludeFilesList_.Count; j++)
 						{
-							for (_2_ = 1; _2_ <= __List2_.Count; _2_++)
+							for (k = 1; k <= __JoinList_.Count; k++)
 							{
-								if (String.Equals(__ExcludeFilesList_[_0_ - 1], Path.GetFileName(__List2_[_2_ - 1]), StringComparison.OrdinalIgnoreCase))
+								if (String.Equals(__ExcludeFilesList_[j - 1], Path.GetFileName(__JoinList_[k - 1]), StringComparison.OrdinalIgnoreCase))
 								{
-									__List2_.RemoveAt(_2_ - 1);
-									_2_--;
+									__JoinList_.RemoveAt(k - 1);
+									k--;
 								}
 							}
 						}
@@ -789,7 +789,7 @@ namespace Connector
 						// With one file or none left after exclusions, nothing is joined. Only
 						// this entry counts as skipped, and the rest of the run is visited on
 						// later passes.
-						if (__List2_.Count <= 1)
+						if (__JoinList_.Count <= 1)
 						{
 						 	ProgressDialog1.Value++;
 				            if (ProgressDialog1.Value == ProgressDialog1.Maximum)
@@ -818,18 +818,18 @@ namespace Connector
 						{
 							try
 							{	
-								for(_2_ = 1; _2_ <= __List2_.Count; _2_++)
+								for(k = 1; k <= __JoinList_.Count; k++)
 								{
 									// Files are read with the chosen code page, and the output is
 									// written with the same one.
-									__List1Temp_.Add(File.ReadAllText(__List2_[_2_ - 1], Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex])));
+									__TempList_.Add(File.ReadAllText(__JoinList_[k - 1], Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex])));
 								}
 								
 								// Separators are stored escaped in ini.utf8 and unescaped here. A
 								// "\r\n" entry joins the files with a line break.
-								_st1_ = String.Join(Regex.Unescape(ConnectComboBox.Text), __List1Temp_);
+								_Text_ = String.Join(Regex.Unescape(ConnectComboBox.Text), __TempList_);
 								
-								__List1Temp_.Clear();
+								__TempList_.Clear();
 
 								// The output is named after the group's first file plus
 								// AddToFileName, in the same folder. If a file or folder already
@@ -839,39 +839,39 @@ namespace Connector
 								// AddToFileName, the group led by "a.txt" writes back to "a.txt".
 								if
 								(
-									(File.Exists(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt") &&
-									 !(DeleteCheckBox.Checked && __List2_.Exists(f => String.Equals(Path.GetFileName(f), Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt", StringComparison.OrdinalIgnoreCase)))) ||
-									Directory.Exists(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt")
+									(File.Exists(Path.GetDirectoryName(__JoinList_[0]) + "\\" + Path.GetFileNameWithoutExtension(__JoinList_[0]) + __AddToFile_ + ".txt") &&
+									 !(DeleteCheckBox.Checked && __JoinList_.Exists(f => String.Equals(Path.GetFileName(f), Path.GetFileNameWithoutExtension(__JoinList_[0]) + __AddToFile_ + ".txt", StringComparison.OrdinalIgnoreCase)))) ||
+									Directory.Exists(Path.GetDirectoryName(__JoinList_[0]) + "\\" + Path.GetFileNameWithoutExtension(__JoinList_[0]) + __AddToFile_ + ".txt")
 								)
 								{
-									for (_0_ = 1; true; _0_++)
+									for (j = 1; true; j++)
 									{
 										if
 										(
-											!File.Exists(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + " (" + _0_ + ").txt") &&
-											!Directory.Exists(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + " (" + _0_ + ").txt")
+											!File.Exists(Path.GetDirectoryName(__JoinList_[0]) + "\\" + Path.GetFileNameWithoutExtension(__JoinList_[0]) + __AddToFile_ + " (" + j + ").txt") &&
+											!Directory.Exists(Path.GetDirectoryName(__JoinList_[0]) + "\\" + Path.GetFileNameWithoutExtension(__JoinList_[0]) + __AddToFile_ + " (" + j + ").txt")
 									     )
 										{
 											break;
 										}
 									}
 									
-									File.WriteAllText(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + " (" + _0_ + ").txt",
-									                  _st1_, Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex]));
+									File.WriteAllText(Path.GetDirectoryName(__JoinList_[0]) + "\\" + Path.GetFileNameWithoutExtension(__JoinList_[0]) + __AddToFile_ + " (" + j + ").txt",
+									                  _Text_, Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex]));
 								}
 								else
 								{
-									File.WriteAllText(Path.GetDirectoryName(__List2_[0]) + "\\" + Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt",
-									                  _st1_, Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex]));
+									File.WriteAllText(Path.GetDirectoryName(__JoinList_[0]) + "\\" + Path.GetFileNameWithoutExtension(__JoinList_[0]) + __AddToFile_ + ".txt",
+									                  _Text_, Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex]));
 								}
 								
 								// The originals are deleted only once the output is written, and
 								// the one that the output took the name of is kept.
 								if (DeleteCheckBox.Checked)
 								{
-									for (_0_ = 1; _0_ <= __List2_.Count; _0_++)
+									for (j = 1; j <= __JoinList_.Count; j++)
 									{
-										if (String.Equals(Path.GetFileName(__List2_[_0_ - 1]), Path.GetFileNameWithoutExtension(__List2_[0]) + __AddToFile_ + ".txt", StringComparison.OrdinalIgnoreCase))
+										if (String.Equals(Path.GetFileName(__JoinList_[j - 1]), Path.GetFileNameWithoutExtension(__JoinList_[0]) + __AddToFile_ + ".txt", StringComparison.OrdinalIgnoreCase))
 										{
 											continue;
 										}
@@ -882,25 +882,25 @@ namespace Connector
 											{
 												// If sending to the Recycle Bin throws, the file is
 												// deleted permanently instead.
-												FileSystem.DeleteFile(__List2_[_0_ - 1], UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
+												FileSystem.DeleteFile(__JoinList_[j - 1], UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 											}
 											catch
 											{
-												File.Delete(__List2_[_0_ - 1]);
+												File.Delete(__JoinList_[j - 1]);
 											}
 										}
 										else
 										{
-											File.Delete(__List2_[_0_ - 1]);
+											File.Delete(__JoinList_[j - 1]);
 										}
 									}
 								}
 								
 								_Success_++;
 								
-								_st1_ = "";
+								_Text_ = "";
 								
-								_1_ += _Run_ - 1;
+								i += _Run_ - 1;
 								
 							 	ProgressDialog1.Value += _Run_;
 				            	if (ProgressDialog1.Value == ProgressDialog1.Maximum)
@@ -927,7 +927,7 @@ namespace Connector
 							{
 								_Fail_++;
 								
-								_1_ += _Run_ - 1;
+								i += _Run_ - 1;
 								
 							 	ProgressDialog1.Value += _Run_;
 				            	if (ProgressDialog1.Value == ProgressDialog1.Maximum)
@@ -955,92 +955,92 @@ namespace Connector
 				}
 				else
 				{
-					if (Directory.Exists(__List1_[_1_ - 1]))
+					if (Directory.Exists(__UniqueList_[i - 1]))
 					{
-						__List2_.Clear();
-						_st1_ = "";
-						__List1Temp_.Clear();
-						_HashSet01_.Clear();
-						_HashSet02_.Clear();
+						__JoinList_.Clear();
+						_Text_ = "";
+						__TempList_.Clear();
+						_FolderSet_.Clear();
+						_FileSet_.Clear();
 						
-						_st1_ = __List1_[_1_ - 1];
+						_Text_ = __UniqueList_[i - 1];
 						
 						// Breadth-first walk of the folder tree. The loop bound is read again on
-						// each pass, so subfolders added to _HashSet01_ are visited in turn. The
+						// each pass, so subfolders added to _FolderSet_ are visited in turn. The
 						// set is copied into a list because a HashSet cannot be indexed. Folders
 						// that cannot be listed are skipped without failing the entry.
-						for (_2_ = 0; _2_ <= _HashSet01_.Count; _2_++)
+						for (k = 0; k <= _FolderSet_.Count; k++)
 						{
-							if (_2_ > 0)
+							if (k > 0)
 							{
-								__List1Temp_.Clear();
-								__List1Temp_.AddRange(_HashSet01_);
-								_st1_ = __List1Temp_[_2_ - 1];
+								__TempList_.Clear();
+								__TempList_.AddRange(_FolderSet_);
+								_Text_ = __TempList_[k - 1];
 							}
 							
 							try
 							{
-								_HashSet02_.UnionWith(Directory.GetFiles(_st1_, "*", SearchOption.TopDirectoryOnly));
+								_FileSet_.UnionWith(Directory.GetFiles(_Text_, "*", SearchOption.TopDirectoryOnly));
 							}
 							catch {}
 							try
 							{
-								_HashSet01_.UnionWith(Directory.GetDirectories(_st1_, "*", SearchOption.TopDirectoryOnly));
+								_FolderSet_.UnionWith(Directory.GetDirectories(_Text_, "*", SearchOption.TopDirectoryOnly));
 							}
 							catch {}
 						}
 						
-						__List2_.AddRange(_HashSet02_);
+						__JoinList_.AddRange(_FileSet_);
 						
-						_st1_ = "";
-						__List1Temp_.Clear();
-						_HashSet01_.Clear();
-						_HashSet02_.Clear();
+						_Text_ = "";
+						__TempList_.Clear();
+						_FolderSet_.Clear();
+						_FileSet_.Clear();
 						
 						if (SortCheckBox.Checked)
 						{
-							__List2_.Sort((a, b) => new StringNum(a).CompareTo( new StringNum(b) ));
+							__JoinList_.Sort((a, b) => new StringNum(a).CompareTo( new StringNum(b) ));
 						}
 						
-						for (_0_ = 1; _0_ <= __ExcludeFoldersList_.Count; _0_++)
+						for (j = 1; j <= __ExcludeFoldersList_.Count; j++)
 						{
-							for (_2_ = 1; _2_ <= __List2_.Count; _2_++)
+							for (k = 1; k <= __JoinList_.Count; k++)
 							{
 								// Excluded folder names match anywhere in the path as "\name\".
 								// This includes the chosen folder's own ancestors, so a folder
 								// inside an excluded one yields no files.
-								if (__List2_[_2_ - 1].IndexOf("\\" + __ExcludeFoldersList_[_0_ - 1] + "\\", StringComparison.OrdinalIgnoreCase) > -1)
+								if (__JoinList_[k - 1].IndexOf("\\" + __ExcludeFoldersList_[j - 1] + "\\", StringComparison.OrdinalIgnoreCase) > -1)
 								{
-									__List2_.RemoveAt(_2_ - 1);
-									_2_--;
+									__JoinList_.RemoveAt(k - 1);
+									k--;
 								}
 							}
 						}
 						
-						for (_0_ = 1; _0_ <= __ExcludeExtensionsList_.Count; _0_++)
+						for (j = 1; j <= __ExcludeExtensionsList_.Count; j++)
 						{
-							for (_2_ = 1; _2_ <= __List2_.Count; _2_++)
+							for (k = 1; k <= __JoinList_.Count; k++)
 							{
-								if (String.Equals(__ExcludeExtensionsList_[_0_ - 1], Path.GetExtension(__List2_[_2_ - 1]).TrimStart('.'), StringComparison.OrdinalIgnoreCase))
+								if (String.Equals(__ExcludeExtensionsList_[j - 1], Path.GetExtension(__JoinList_[k - 1]).TrimStart('.'), StringComparison.OrdinalIgnoreCase))
 								{
-									__List2_.RemoveAt(_2_ - 1);
-									_2_--;
+									__JoinList_.RemoveAt(k - 1);
+									k--;
 								}
 							}
 						}
-						for (_0_ = 1; _0_ <= __ExcludeFilesList_.Count; _0_++)
+						for (j = 1; j <= __ExcludeFilesList_.Count; j++)
 						{
-							for (_2_ = 1; _2_ <= __List2_.Count; _2_++)
+							for (k = 1; k <= __JoinList_.Count; k++)
 							{
-								if (String.Equals(__ExcludeFilesList_[_0_ - 1], Path.GetFileName(__List2_[_2_ - 1]), StringComparison.OrdinalIgnoreCase))
+								if (String.Equals(__ExcludeFilesList_[j - 1], Path.GetFileName(__JoinList_[k - 1]), StringComparison.OrdinalIgnoreCase))
 								{
-									__List2_.RemoveAt(_2_ - 1);
-									_2_--;
+									__JoinList_.RemoveAt(k - 1);
+									k--;
 								}
 							}
 						}
 						
-						if (__List2_.Count == 0)
+						if (__JoinList_.Count == 0)
 						{
 						 	ProgressDialog1.Value++;
 				            if (ProgressDialog1.Value == ProgressDialog1.Maximum)
@@ -1070,38 +1070,38 @@ namespace Connector
 						
 						try
 						{
-							for (_2_ = 1; _2_ <= __List2_.Count; _2_++)
+							for (k = 1; k <= __JoinList_.Count; k++)
 							{
-								__List1Temp_.Add(File.ReadAllText(__List2_[_2_ - 1], Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex])));
+								__TempList_.Add(File.ReadAllText(__JoinList_[k - 1], Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex])));
 							}
 							
-							_st1_ = String.Join(Regex.Unescape(ConnectComboBox.Text), __List1Temp_);
+							_Text_ = String.Join(Regex.Unescape(ConnectComboBox.Text), __TempList_);
 							
-							__List1Temp_.Clear();
+							__TempList_.Clear();
 							
 							// The output sits next to the folder and takes its path plus
 							// AddToFolderName. For example "C:\docs" with "_all" gives
 							// "C:\docs_all.txt". A taken name gets the first free " (n)" suffix.
-							if (File.Exists(__List1_[_1_ - 1] + __AddToFolder_ + ".txt") || Directory.Exists(__List1_[_1_ - 1] + __AddToFolder_ + ".txt"))
+							if (File.Exists(__UniqueList_[i - 1] + __AddToFolder_ + ".txt") || Directory.Exists(__UniqueList_[i - 1] + __AddToFolder_ + ".txt"))
 							{
-								for (_0_ = 1; true; _0_++)
+								for (j = 1; true; j++)
 								{
 									if
 									(
-										!File.Exists(__List1_[_1_ - 1] + __AddToFolder_ + " (" + _0_ + ").txt") &&
-										!Directory.Exists(__List1_[_1_ - 1] + __AddToFolder_ + " (" + _0_ + ").txt")
+										!File.Exists(__UniqueList_[i - 1] + __AddToFolder_ + " (" + j + ").txt") &&
+										!Directory.Exists(__UniqueList_[i - 1] + __AddToFolder_ + " (" + j + ").txt")
 								     )
 									{
 										break;
 									}
 								}
 								
-								File.WriteAllText(__List1_[_1_ - 1] + __AddToFolder_ + " (" + _0_ + ").txt", _st1_,
+								File.WriteAllText(__UniqueList_[i - 1] + __AddToFolder_ + " (" + j + ").txt", _Text_,
 								                  Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex]));
 							}
 							else
 							{
-								File.WriteAllText(__List1_[_1_ - 1] + __AddToFolder_ + ".txt", _st1_,
+								File.WriteAllText(__UniqueList_[i - 1] + __AddToFolder_ + ".txt", _Text_,
 										          Encoding.GetEncoding(__EncodingList_[EncodingComboBox.SelectedIndex]));
 							}
 							
@@ -1114,22 +1114,22 @@ namespace Connector
 								{
 									try
 									{
-										FileSystem.DeleteDirectory(__List1_[_1_ - 1], UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
+										FileSystem.DeleteDirectory(__UniqueList_[i - 1], UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 									}
 									catch
 									{
-										Directory.Delete(__List1_[_1_ - 1], true);
+										Directory.Delete(__UniqueList_[i - 1], true);
 									}
 								}
 								else
 								{
-									Directory.Delete(__List1_[_1_ - 1], true);
+									Directory.Delete(__UniqueList_[i - 1], true);
 								}
 							}
 							
 							_Success_++;
 							
-							_st1_ = "";
+							_Text_ = "";
 						}
 						catch
 						{
@@ -1168,9 +1168,9 @@ namespace Connector
 			
 			ProgressDialog1.Close();
 			
-			// _Bool2_ is set only for command-line runs. Those close right after Start, so result
-			// labels and counter resets are left out.
-			if (_Bool2_ == false)
+			// _CommandLine_ is set only for command-line runs. Those close right after Start, so
+			// result labels and counter resets are left out.
+			if (_CommandLine_ == false)
 			{
 				if (_Success_ == 0)
 				{
@@ -1280,37 +1280,37 @@ namespace Connector
 		/// </summary>
 		void Form1_DragDrop(object sender, DragEventArgs e)
 		{
-			__List1Raw_.Clear();
-			__StArray_ = (string[])e.Data.GetData(DataFormats.FileDrop, false);
+			__TargetList_.Clear();
+			__LineArray_ = (string[])e.Data.GetData(DataFormats.FileDrop, false);
 			
-			for (_1_ = 1,  _2_ = 1; _1_ <= __StArray_.Length; _1_++, _2_++)
+			for (i = 1,  k = 1; i <= __LineArray_.Length; i++, k++)
 			{
-				_st1_ = __StArray_[_1_ - 1];
+				_Text_ = __LineArray_[i - 1];
 				
 				try
 				{
-					_st1_ = _st1_.Replace(Path.GetPathRoot(_st1_), "");
+					_Text_ = _Text_.Replace(Path.GetPathRoot(_Text_), "");
 				}
 				catch
 				{
 					StartButton.Enabled = false;
 					
-					ReloadLabel1.Text = "Line " + _1_ + " is invalid";
+					ReloadLabel1.Text = "Line " + i + " is invalid";
 					ReloadLabel1.ForeColor = Color.Red;
 					ReloadLabel1.BackColor = Color.Transparent;
 					
 					return;
 				}
 				
-				_st1_ = _st1_.Replace("\\", "");
+				_Text_ = _Text_.Replace("\\", "");
 				
-				for (_0_ = 1; _0_ <= InvalidFileNameChars.Length; _0_++)
+				for (j = 1; j <= InvalidFileNameChars.Length; j++)
 				{
-					if (_st1_.Contains(InvalidFileNameChars[_0_ - 1]))
+					if (_Text_.Contains(InvalidFileNameChars[j - 1]))
 					{
 						StartButton.Enabled = false;
 						
-						ReloadLabel1.Text = "Line " + _1_ + " is invalid";
+						ReloadLabel1.Text = "Line " + i + " is invalid";
 						ReloadLabel1.ForeColor = Color.Red;
 						ReloadLabel1.BackColor = Color.Transparent;
 						
@@ -1318,19 +1318,19 @@ namespace Connector
 					}
 				}
 				
-				__List1Raw_.Add(__StArray_[_1_ - 1].TrimEnd('\\'));
+				__TargetList_.Add(__LineArray_[i - 1].TrimEnd('\\'));
 				
-				if (__List1Raw_[_2_ - 1] == "")
+				if (__TargetList_[k - 1] == "")
 				{
-					__List1Raw_.RemoveAt(_2_ - 1);
-					_2_--;
+					__TargetList_.RemoveAt(k - 1);
+					k--;
 				}
 			}
 			
 			StartButton.Enabled = true;
 			
 			ReloadLabel1.ForeColor = Color.Black;
-			ReloadLabel1.Text = Convert.ToString(__List1Raw_.Count);
+			ReloadLabel1.Text = Convert.ToString(__TargetList_.Count);
 			ReloadLabel1.BackColor = Color.FromArgb(RAN.Next(200, 256), RAN.Next(200, 256), RAN.Next(200, 256));
 		}
 		/// <summary>
@@ -1366,7 +1366,7 @@ namespace Connector
 		/// <summary>
 		/// True for command-line runs. Start then leaves the result labels untouched.
 		/// </summary>
-		static bool _Bool2_ = false;
+		static bool _CommandLine_ = false;
 		static bool _Starting_ = true;
 		public static AutoResetEvent autoEvent;
 		

@@ -19,17 +19,17 @@ namespace Connector
 		
 		void Form91_Load(object sender, EventArgs e)
 		{
-			__List1_.Clear();
+			__LanguageList_.Clear();
 			
 			foreach (string file in Directory.GetFiles("Language", "*.utf8"))
 			{
-				__List1_.Add(Path.GetFileNameWithoutExtension(file));
+				__LanguageList_.Add(Path.GetFileNameWithoutExtension(file));
 			}
 			
-			__List1_.Sort();
+			__LanguageList_.Sort();
 			
-			LanguageComboBox.Items.AddRange(__List1_.ToArray());
-			LanguageComboBox.SelectedIndex = __List1_.IndexOf(Form1.__Language_);
+			LanguageComboBox.Items.AddRange(__LanguageList_.ToArray());
+			LanguageComboBox.SelectedIndex = __LanguageList_.IndexOf(Form1.__Language_);
 			
 			NumericUpDown1.Value = Form1BackColorNumericUpDown1Value;
 			NumericUpDown2.Value = Form1BackColorNumericUpDown2Value;
@@ -179,6 +179,6 @@ namespace Connector
 		/// <summary>
 		/// The language names, in the order of LanguageComboBox.
 		/// </summary>
-		public static List<string> __List1_ = new List<string>();
+		public static List<string> __LanguageList_ = new List<string>();
 	}
 }
