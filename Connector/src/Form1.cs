@@ -63,8 +63,6 @@ namespace Connector
 		List<char> __CharList_ = new List<char>();
 		List<string> __LanguageFileList_ = new List<string>();
 		
-		Regex regexpattern1;
-		
 		/// <summary>
 		/// Marks an entry excluded in Start. Loop counters never take this value otherwise.
 		/// </summary>
@@ -142,7 +140,7 @@ namespace Connector
 					}
 					catch
 					{
-						MessageBox.Show("Line " + Convert.ToString(i - 1) + " is invalid");
+						MessageBox.Show("Line " + (i - 1) + " is invalid");
 						__FormClosingAllText_ = "";
 						Close();
 						return;
@@ -154,7 +152,7 @@ namespace Connector
 					{
 						if (_Text_.Contains(InvalidFileNameChars[j - 1]))
 						{
-							MessageBox.Show("Line " + Convert.ToString(i - 1) + " is invalid");
+							MessageBox.Show("Line " + (i - 1) + " is invalid");
 							__FormClosingAllText_ = "";
 							Close();
 							return;
@@ -292,8 +290,7 @@ namespace Connector
 						EncodingComboBox.Items.Add(Regex.Match(_Text_, @"[^\t]+?\t", RegexOptions.Multiline).Value);
 						__EncodingList_.Add(Convert.ToInt32(Regex.Match(_Text_, @"(?<=^[^\t]+?\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value));
 						
-						regexpattern1 = new Regex(@"^[^\t]+\t+.+?(\n|$)", RegexOptions.Multiline);
-						_Text_ = regexpattern1.Replace(_Text_, "", 1);
+						_Text_ = new Regex(@"^[^\t]+\t+.+?(\n|$)", RegexOptions.Multiline).Replace(_Text_, "", 1);
 					}
 					
 					// The saved encoding and separator positions are 1-based, and FormClosing
@@ -322,8 +319,7 @@ namespace Connector
 				{
 					ConnectComboBox.Items.Add(Regex.Match(_Text_, @"(?<=^\t+)[^\t\r\n]*?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
 					
-					regexpattern1 = new Regex(@"^\t+.*?(\n|$)", RegexOptions.Multiline);
-					_Text_ = regexpattern1.Replace(_Text_, "", 1);
+					_Text_ = new Regex(@"^\t+.*?(\n|$)", RegexOptions.Multiline).Replace(_Text_, "", 1);
 				}
 				
 				try { ConnectComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(__FormClosingAllText_, @"(?<=^Connect\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1; }
@@ -344,8 +340,7 @@ namespace Connector
 				{
 					__ExcludeExtensionsList_.Add(Regex.Match(_Text_, @"^.+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
 					
-					regexpattern1 = new Regex(@"^.+?$", RegexOptions.Multiline);
-					_Text_ = regexpattern1.Replace(_Text_, "", 1);
+					_Text_ = new Regex(@"^.+?$", RegexOptions.Multiline).Replace(_Text_, "", 1);
 				}
 				
 				
@@ -355,8 +350,7 @@ namespace Connector
 				{
 					__ExcludeFilesList_.Add(Regex.Match(_Text_, @"^.+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
 					
-					regexpattern1 = new Regex(@"^.+?$", RegexOptions.Multiline);
-					_Text_ = regexpattern1.Replace(_Text_, "", 1);
+					_Text_ = new Regex(@"^.+?$", RegexOptions.Multiline).Replace(_Text_, "", 1);
 				}
 				
 				
@@ -366,8 +360,7 @@ namespace Connector
 				{
 					__ExcludeFoldersList_.Add(Regex.Match(_Text_, @"^.+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value);
 					
-					regexpattern1 = new Regex(@"^.+?$", RegexOptions.Multiline);
-					_Text_ = regexpattern1.Replace(_Text_, "", 1);
+					_Text_ = new Regex(@"^.+?$", RegexOptions.Multiline).Replace(_Text_, "", 1);
 				}
 				
 				
@@ -604,13 +597,13 @@ namespace Connector
 			              "[FormClosing]\r\n" +
 			              "Left\t" + Left + "\r\n" +
 			              "Top\t" + Top + "\r\n" +
-			              "Sort\t" + SortCheckBox.Checked.ToString() + "\r\n" +
-			              "TopMost\t" + TopCheckBox.Checked.ToString() + "\r\n" +
-			              "Open\t" + OpenCheckBox.Checked.ToString() + "\r\n" +
-			              "Delete\t" + DeleteCheckBox.Checked.ToString() + "\r\n" +
-			              "Recycle\t" + RecycleCheckBox.Checked.ToString() + "\r\n" +
-			              "Encoding\t" + Convert.ToInt32(EncodingComboBox.SelectedIndex + 1) + "\r\n" +
-			              "Connect\t" + Convert.ToInt32(ConnectComboBox.SelectedIndex + 1) + "\r\n" +
+			              "Sort\t" + SortCheckBox.Checked + "\r\n" +
+			              "TopMost\t" + TopCheckBox.Checked + "\r\n" +
+			              "Open\t" + OpenCheckBox.Checked + "\r\n" +
+			              "Delete\t" + DeleteCheckBox.Checked + "\r\n" +
+			              "Recycle\t" + RecycleCheckBox.Checked + "\r\n" +
+			              "Encoding\t" + (EncodingComboBox.SelectedIndex + 1) + "\r\n" +
+			              "Connect\t" + (ConnectComboBox.SelectedIndex + 1) + "\r\n" +
 			              "BackColor\t" + BackColor.R + "," + BackColor.G + "," + BackColor.B + "\r\n" +
 			              "Language\t" + __Language_;
 			
@@ -661,7 +654,7 @@ namespace Connector
 			ProgressDialog1.Minimum = 0;
 			ProgressDialog1.Maximum = __UniqueList_.Count;
 			ProgressDialog1.Value = 0;
-			ProgressDialog1.Title = "0 / " + Convert.ToString(__UniqueList_.Count);
+			ProgressDialog1.Title = "0 / " + __UniqueList_.Count;
 			ProgressDialog1.Show(this);
 			
 			for(i = 1; i <= __UniqueList_.Count; i++)
@@ -722,7 +715,7 @@ namespace Connector
 			                ProgressDialog1.Value++;
 			                ProgressDialog1.Value--;
 			            }
-			            ProgressDialog1.Title = Convert.ToString(ProgressDialog1.Value) + " / " + Convert.ToString(ProgressDialog1.Maximum);
+			            ProgressDialog1.Title = ProgressDialog1.Value + " / " + ProgressDialog1.Maximum;
 			            
 			            Pause();
 						if (ProgressDialog1.Canceled)
@@ -804,7 +797,7 @@ namespace Connector
 				                ProgressDialog1.Value++;
 				                ProgressDialog1.Value--;
 				            }
-				            ProgressDialog1.Title = Convert.ToString(ProgressDialog1.Value) + " / " + Convert.ToString(ProgressDialog1.Maximum);
+				            ProgressDialog1.Title = ProgressDialog1.Value + " / " + ProgressDialog1.Maximum;
 				            
 				            Pause();
 							if (ProgressDialog1.Canceled)
@@ -915,7 +908,7 @@ namespace Connector
 				                	ProgressDialog1.Value++;
 				                	ProgressDialog1.Value--;
 				            	}
-				            	ProgressDialog1.Title = Convert.ToString(ProgressDialog1.Value) + " / " + Convert.ToString(ProgressDialog1.Maximum);
+				            	ProgressDialog1.Title = ProgressDialog1.Value + " / " + ProgressDialog1.Maximum;
 			            
 			            		Pause();
 								if (ProgressDialog1.Canceled)
@@ -942,7 +935,7 @@ namespace Connector
 				                	ProgressDialog1.Value++;
 				                	ProgressDialog1.Value--;
 				            	}
-				            	ProgressDialog1.Title = Convert.ToString(ProgressDialog1.Value) + " / " + Convert.ToString(ProgressDialog1.Maximum);
+				            	ProgressDialog1.Title = ProgressDialog1.Value + " / " + ProgressDialog1.Maximum;
 			            
 			            		Pause();
 								if (ProgressDialog1.Canceled)
@@ -1055,7 +1048,7 @@ namespace Connector
 				                ProgressDialog1.Value++;
 				                ProgressDialog1.Value--;
 				            }
-				            ProgressDialog1.Title = Convert.ToString(ProgressDialog1.Value) + " / " + Convert.ToString(ProgressDialog1.Maximum);
+				            ProgressDialog1.Title = ProgressDialog1.Value + " / " + ProgressDialog1.Maximum;
 				            
 				            Pause();
 							if (ProgressDialog1.Canceled)
@@ -1149,7 +1142,7 @@ namespace Connector
 			                ProgressDialog1.Value++;
 			                ProgressDialog1.Value--;
 			            }
-			            ProgressDialog1.Title = Convert.ToString(ProgressDialog1.Value) + " / " + Convert.ToString(ProgressDialog1.Maximum);
+			            ProgressDialog1.Title = ProgressDialog1.Value + " / " + ProgressDialog1.Maximum;
 			            
 			            Pause();
 						if (ProgressDialog1.Canceled)
@@ -1343,9 +1336,9 @@ namespace Connector
 			
 			Form91.Form91Instance = Form91_;
 			
-			Form91.Form91Instance.Form1BackColorNumericUpDown1Value = Convert.ToDecimal(BackColor.R.ToString());
-			Form91.Form91Instance.Form1BackColorNumericUpDown2Value = Convert.ToDecimal(BackColor.G.ToString());
-			Form91.Form91Instance.Form1BackColorNumericUpDown3Value = Convert.ToDecimal(BackColor.B.ToString());
+			Form91.Form91Instance.Form1BackColorNumericUpDown1Value = BackColor.R;
+			Form91.Form91Instance.Form1BackColorNumericUpDown2Value = BackColor.G;
+			Form91.Form91Instance.Form1BackColorNumericUpDown3Value = BackColor.B;
 			
 			Form91_.ShowDialog(this);
 			
@@ -1870,7 +1863,7 @@ namespace Connector
 		            _maximum = value;
 		            if (form != null)
 		            {
-		                form.Invoke((MethodInvoker)SetProgressMaximun);
+		                form.Invoke((MethodInvoker)SetProgressMaximum);
 		            }
 		        }
 		    }
@@ -1987,7 +1980,7 @@ namespace Connector
 		        }
 		    }
 		
-		    private void SetProgressMaximun()
+		    private void SetProgressMaximum()
 		    {
 		        if (form != null && !form.IsDisposed)
 		        {
